@@ -1,0 +1,28 @@
+namespace lormero.Negocio.ConexaovTex {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9031")]
+    public delegate void SearchSkuCompletedEventHandler(object sender, SearchSkuCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9031")]
+    public delegate void SearchStockSkuCompletedEventHandler(object sender, SearchStockSkuCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9031")]
+    public delegate void SearchWarehouseCompletedEventHandler(object sender, SearchWarehouseCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9031")]
+    public delegate void UpdateInvoiceSendTrackingNumberCompletedEventHandler(object sender, UpdateInvoiceSendTrackingNumberCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9031")]
+    public delegate void UpdateOrderTrackingStatusCompletedEventHandler(object sender, UpdateOrderTrackingStatusCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9031")]
+    public delegate void UpdateProductCompletedEventHandler(object sender, UpdateProductCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9031")]
+    public delegate void UpdateProductStockCompletedEventHandler(object sender, UpdateProductStockCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9031")]
+    public delegate void UpdateSKUCompletedEventHandler(object sender, UpdateSKUCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9031")]
+    public delegate void UpdateStatusOrderCompletedEventHandler(object sender, UpdateStatusOrderCompletedEventArgs e);
+}
